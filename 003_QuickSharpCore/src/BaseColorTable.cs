@@ -79,7 +79,7 @@ namespace QuickSharp.Core
 		public override Color MenuItemSelectedGradientBegin 		{ get { return menuItemSelectedGradientBegin != Color.Empty ? menuItemSelectedGradientBegin : base.MenuItemSelectedGradientBegin 	; } }
 		public override Color MenuItemSelectedGradientEnd 			{ get { return menuItemSelectedGradientEnd   != Color.Empty ? menuItemSelectedGradientEnd   : base.MenuItemSelectedGradientEnd 	; } }
 		/// <summary>
-		/// Menu strip and tool strip gradients have only Begin and End here, with no Middle. A
+		/// Menu strip and status strip gradients have only Begin and End here, with no Middle. A
 		/// theme sets at most two colours for each.
 		/// </summary>
 		public override Color MenuStripGradientBegin 				{ get { return menuStripGradientBegin        != Color.Empty ? menuStripGradientBegin        : base.MenuStripGradientBegin 			; } }
